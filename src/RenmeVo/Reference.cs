@@ -1548,6 +1548,36 @@ namespace RenmeVo {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BDS_DeviceInfo_Message", Namespace="http://schemas.datacontract.org/2004/07/Android_Service.Models")]
+    public class BDS_DeviceInfo_Message : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BDS_Customer_Self", Namespace="http://schemas.datacontract.org/2004/07/Android_Service.Models")]
+    public class BDS_Customer_Self : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BDS_Device_Self", Namespace="http://schemas.datacontract.org/2004/07/Android_Service.Models")]
+    public class BDS_Device_Self : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BDS_DeviceInfoWithUserAccount_Self", Namespace="http://schemas.datacontract.org/2004/07/Android_Service.Models")]
+    public class BDS_DeviceInfoWithUserAccount_Self : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BDS_Device_Data_Last_AlarmStatistics_By_Day", Namespace="http://schemas.datacontract.org/2004/07/Android_Service.Models")]
+    public class BDS_Device_Data_Last_AlarmStatistics_By_Day : object {
+    }
 }
 
 #pragma warning restore 1591
