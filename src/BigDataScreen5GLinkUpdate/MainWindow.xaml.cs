@@ -42,7 +42,7 @@ namespace BigDataScreen5GLinkUpdate
                 SetText("正在加载版本信息列表...");
                 await Task.Delay(500);
 
-                string strVersion = Apps.client.GetLastVersionAsync().Result;
+                string strVersion = await Apps.client.GetLastVersionAsync();
 
                 SetText("版本加载完毕！");
                 await Task.Delay(500);
