@@ -16,6 +16,6 @@ namespace BigDataScreen5GLinkUpdate
     /// </summary>
     public class Apps
     {
-        public static RenmeVo.RenmeVoClient client = new RenmeVo.RenmeVoClient();
+        public static RenmeVo.RenmeVoClient client = new RenmeVo.RenmeVoClient(RenmeVo.RenmeVoClient.EndpointConfiguration.BasicHttpBinding_IRenmeVo, System.Configuration.ConfigurationManager.AppSettings["ServiceUrl"]);
     }
 }
