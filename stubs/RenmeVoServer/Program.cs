@@ -2,7 +2,7 @@
 // the RenmeVo WCF service (basicHttpBinding, SOAP 1.1, POST /RenmeVo.svc), of which it answers only
 // GetLastVersion, the one operation the updater calls, with the setting LastVersion; and the update
 // file server, which serves the folder in the setting Files with directory browsing.
-// Start: dotnet run --project stubs/RenmeVoServer -- --urls "http://127.0.0.1:8010;http://127.0.0.1:8011" --LastVersion 1.0.1 --Files stubs/updates
+// Start: dotnet run --project stubs/RenmeVoServer -- --urls "http://127.0.0.1:8010;http://127.0.0.1:8011" --LastVersion 1.0.1 --Files ../updates
 using System.Xml.Linq;
 using Microsoft.Extensions.FileProviders;
 
