@@ -150,7 +150,7 @@ namespace BigDataScreen5GLinkUpdate
                     this.Close();
                 }
             }
-            catch (EndpointNotFoundException e)
+            catch (CommunicationException e)
             {
                 System.Windows.MessageBox.Show("无法连接到远程服务端,请检查网络连接是否正常！");
                 this.Close();

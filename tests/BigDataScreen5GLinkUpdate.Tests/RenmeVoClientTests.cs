@@ -23,11 +23,11 @@ namespace BigDataScreen5GLinkUpdate.Tests
         }
 
         [Fact]
-        public async Task GetLastVersionAsync_UnreachableService_ThrowsEndpointNotFoundException()
+        public async Task GetLastVersionAsync_NothingListening_ThrowsCommunicationException()
         {
-            var client = new RenmeVoClient(RenmeVoClient.EndpointConfiguration.BasicHttpBinding_IRenmeVo, "http://renmevo.invalid/RenmeVo.svc");
+            var client = new RenmeVoClient(RenmeVoClient.EndpointConfiguration.BasicHttpBinding_IRenmeVo, "http://127.0.0.1:1/RenmeVo.svc");
 
-            await Assert.ThrowsAsync<EndpointNotFoundException>(() => client.GetLastVersionAsync());
+            await Assert.ThrowsAnyAsync<CommunicationException>(() => client.GetLastVersionAsync());
         }
     }
 }
