@@ -185,11 +185,22 @@ namespace BigDataScreen5GLinkUpdate
         {
             DownloadFileCount = DownloadFileCount - 1;//减1才是自己想要的总数
 
-            SetText("文件更新完成：" + e.UserState);
-            strFileNameListComplate.Add(e.UserState.ToString());
+            if (e.Error != null || e.Cancelled)
+                SetText("文件更新失败：" + e.UserState);
+            else
+            {
+                SetText("文件更新完成：" + e.UserState);
+                strFileNameListComplate.Add(e.UserState.ToString());
+            }
 
             if (DownloadFileCount == 0)
             {
+                if (strFileNameListComplate.Count < strFileNameList.Count)
+                {
+                    System.Windows.MessageBox.Show("部分文件更新失败，请检查网络连接后重新更新！");
+                    this.Close();
+                    return;
+                }
                 RunSoftware = ConfigurationManager.AppSettings["RunSoftware"];
                 SetText("全部更新完毕");
 
