@@ -98,6 +98,7 @@ namespace BigDataScreen5GLinkUpdate
 
                         foreach (KeyValuePair<string, ServerFileAttributes> model in listFiles)
                         {
+                            WebClient webClient = null;
                             try
                             {
                                 string FileName = AppDomain.CurrentDomain.BaseDirectory + model.Value.Url.Replace(strUrl, "").Replace("/", "\\");
@@ -119,7 +120,7 @@ namespace BigDataScreen5GLinkUpdate
                                     {
                                         continue;
                                     }
-                                WebClient webClient = new WebClient();
+                                webClient = new WebClient();
                                 webClient.DownloadFileCompleted += WebClient_DownloadFileCompleted;
                                 webClient.DownloadProgressChanged += WebClient_DownloadProgressChanged;
 
@@ -129,6 +130,9 @@ namespace BigDataScreen5GLinkUpdate
                             }
                             catch (Exception e)
                             {
+                                //已计数的文件未能开始下载，按下载失败处理
+                                if (webClient != null)
+                                    WebClient_DownloadFileCompleted(webClient, new AsyncCompletedEventArgs(e, false, model.Value.Name));
                             }
                         }
                     }
