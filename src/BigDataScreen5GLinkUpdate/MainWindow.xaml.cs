@@ -95,6 +95,13 @@ namespace BigDataScreen5GLinkUpdate
                         }
 
                         DownloadFileAllCount = DownloadFileCount;
+                        //没有要逐个下载的文件时，不会有下载完成事件，直接更新压缩包
+                        if (DownloadFileCount == 0)
+                        {
+                            DownloadFileZIP();
+                            Process.Start(AppDomain.CurrentDomain.BaseDirectory + "\\\\" + RunSoftware);
+                            Environment.Exit(0);
+                        }
 
                         foreach (KeyValuePair<string, ServerFileAttributes> model in listFiles)
                         {
