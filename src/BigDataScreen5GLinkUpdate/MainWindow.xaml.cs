@@ -271,6 +271,7 @@ namespace BigDataScreen5GLinkUpdate
                             string destination = Path.GetFullPath(Path.Combine(UnCompressFileName, file.FullName));
                             if (!IsInsideFolder(UnCompressFileName, destination))
                                 continue;
+                            Directory.CreateDirectory(Path.GetDirectoryName(destination));
                             file.ExtractToFile(destination, true);
                         }
                         catch (Exception ex)
