@@ -185,7 +185,7 @@ namespace BigDataScreen5GLinkUpdate
             var intJindu = Convert.ToInt32(Jindu * 100);
             if (intJindu > 100)
                 intJindu = 100;
-            this.pro_JnDu.Value = intJindu;
+            this.pro_JinDu.Value = intJindu;
         }
         /// <summary>
         /// 下载完成后继续下载
