@@ -256,14 +256,13 @@ namespace BigDataScreen5GLinkUpdate
             string ZipFileName = "BigDataScreen5GLink.zip";
             string DownLoadFileName = strUrl + ZipFileName;
             string UnCompressFileName = AppDomain.CurrentDomain.BaseDirectory;
-            string SaveFileName = UnCompressFileName + "BigDataScreen5GLink.zip";
+            string SaveFileName = UnCompressFileName + ZipFileName;
             webClient.DownloadFile(DownLoadFileName, SaveFileName);
 
             using (FileStream fs = new FileStream(SaveFileName, FileMode.Open))
             {
                 using (ZipArchive archive = new ZipArchive(fs, ZipArchiveMode.Read))
                 {
-                    var len = archive.Entries.Count;
                     foreach (var file in archive.Entries)//逐一提取所有的条目之后释放资源。
                     {
                         try
