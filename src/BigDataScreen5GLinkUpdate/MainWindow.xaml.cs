@@ -52,7 +52,7 @@ namespace BigDataScreen5GLinkUpdate
                 {
                     //not the same,refresh  
                     var msg = System.Windows.MessageBox.Show("发现新版本，是否立即更新？\r\n 当前版本号：" + OldVersion + "\r\n    新版本号：" + strVersion, "版本更新", MessageBoxButton.YesNo, MessageBoxImage.Information, MessageBoxResult.Yes);
-                    if (msg.ToString() == "Yes")
+                    if (msg == MessageBoxResult.Yes)
                     {
                         //强制关闭程序
                         Process[] p = Process.GetProcessesByName(RunSoftware);
@@ -181,7 +181,7 @@ namespace BigDataScreen5GLinkUpdate
             var LastFileName = (string)e.UserState;
             SetText(LastFileName + "：已完成" + e.ProgressPercentage.ToString() + "%");
 
-            float Jindu = (Convert.ToSingle((DownloadFileAllCount - DownloadFileCount)) / DownloadFileAllCount); // 进度（百分比）
+            float Jindu = Convert.ToSingle(DownloadFileAllCount - DownloadFileCount) / DownloadFileAllCount; // 进度（百分比）
             var intJindu = Convert.ToInt32(Jindu * 100);
             if (intJindu > 100)
                 intJindu = 100;
