@@ -155,9 +155,6 @@ namespace BigDataScreen5GLinkUpdate
                     //当前已是最新版本
                     SetText("已是最新版本：" + OldVersion);
                     await Task.Delay(1000);
-                    this.Dispatcher.Invoke(() =>
-                    {
-                    });
                     this.Close();
                 }
             }
