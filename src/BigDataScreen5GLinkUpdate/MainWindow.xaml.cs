@@ -21,8 +21,8 @@ namespace BigDataScreen5GLinkUpdate
         string Version = "";
         string RunSoftware = "";
 
-        System.Collections.Generic.List<string> strFileNameList = new System.Collections.Generic.List<string>();
-        System.Collections.Generic.List<string> strFileNameListComplate = new System.Collections.Generic.List<string>();
+        List<string> strFileNameList = new List<string>();
+        List<string> strFileNameListComplate = new List<string>();
 
         public MainWindow()
         {
@@ -133,7 +133,7 @@ namespace BigDataScreen5GLinkUpdate
 
                                 SetText("开始下载：" + FileName);
                                 string lastFileName = FileName.Substring(FileName.LastIndexOf("\\") + 1);
-                                webClient.DownloadFileAsync(new System.Uri(model.Value.Url), FileName, lastFileName);
+                                webClient.DownloadFileAsync(new Uri(model.Value.Url), FileName, lastFileName);
                             }
                             catch (Exception e)
                             {
