@@ -252,8 +252,8 @@ namespace BigDataScreen5GLinkUpdate
 
             string ZipFileName = "BigDataScreen5GLink.zip";
             string DownLoadFileName = strUrl + ZipFileName;
-            string UnCompressFileName = AppDomain.CurrentDomain.BaseDirectory;
-            string SaveFileName = UnCompressFileName + ZipFileName;
+            string UnCompressFolder = AppDomain.CurrentDomain.BaseDirectory;
+            string SaveFileName = UnCompressFolder + ZipFileName;
             webClient.DownloadFile(DownLoadFileName, SaveFileName);
 
             using (FileStream fs = new FileStream(SaveFileName, FileMode.Open))
@@ -264,8 +264,8 @@ namespace BigDataScreen5GLinkUpdate
                     {
                         try
                         {
-                            string destination = Path.GetFullPath(Path.Combine(UnCompressFileName, file.FullName));
-                            if (!IsInsideFolder(UnCompressFileName, destination))
+                            string destination = Path.GetFullPath(Path.Combine(UnCompressFolder, file.FullName));
+                            if (!IsInsideFolder(UnCompressFolder, destination))
                                 continue;
                             Directory.CreateDirectory(Path.GetDirectoryName(destination));
                             file.ExtractToFile(destination, true);
